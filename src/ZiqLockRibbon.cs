@@ -1,0 +1,73 @@
+using Microsoft.Office.Core;
+using Microsoft.Office.Interop.Outlook;
+using Microsoft.Office.Tools.Ribbon;
+using System.Windows.Forms;
+
+namespace ZiqLock
+{
+    public partial class ZiqLock
+    {
+        private MailItem mailItem;
+
+
+        //------------------------------------------------------------
+        // チェックボタンの操作
+        //------------------------------------------------------------
+        // パスワードZipボタン
+        private void ZiqLock_ButtonControl()
+        {
+            bool bButton = false;
+
+            if(mailItem != null)
+            {
+                 if (mailItem.Attachments.Count > 0) { bButton = true; }
+            }
+
+              btn_Zip_Pw.Enabled = bButton;
+
+        }
+
+
+
+
+
+        //------------------------------------------------------------
+        // 添付ファイル関係のイベント
+        //------------------------------------------------------------
+        private void ZiqLockRibbon_AttachmentRemove(Attachment Attachment)
+        {
+            ZiqLock_ButtonControl();
+        }
+
+        private void ZiqLockRibbon_BeforeAttachmentAdd(Attachment attachment, ref bool Cancel)
+        {
+            ZiqLock_ButtonControl();
+        }
+
+
+
+        //------------------------------------------------------------
+        // パスワード付Zip作成
+        //------------------------------------------------------------
+
+        private void btn_Zip_Pw_Click(object sender, RibbonControlEventArgs e)
+        {
+
+            if (mailItem.Attachments.Count == 0)
+            {
+                MessageBox.Show("添付ファイルがありません。","Application");
+                return;
+            }
+
+
+            ZiqLock_Main ReturnClass = new ZiqLock_Main();
+            ReturnClass.mailItem = mailItem;
+            ReturnClass.ZiqLock_MainProc();
+  
+
+        }
+
+
+
+    }
+}
