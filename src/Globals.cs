@@ -6,6 +6,8 @@ namespace ZiqLock
     {
         private static global::Microsoft.Office.Tools.Outlook.Factory _factory;
 
+        private static ThisAddIn _ThisAddIn;
+
         private static ThisRibbonCollection _ThisRibbonCollection;
 
         private static ThisFormRegionCollection _ThisFormRegionCollection;

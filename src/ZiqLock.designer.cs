@@ -99,6 +99,7 @@ namespace ZiqLock
         internal Microsoft.Office.Tools.Ribbon.RibbonTab tab_ZiqLock;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group1;
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator2;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_Zip_Pw;
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
     }
 

@@ -11,6 +11,23 @@ namespace ZiqLock
 
 
         //------------------------------------------------------------
+        // リボンの読込（メールウィンドウの場合はそのメールを対象にします）
+        //------------------------------------------------------------
+        private void ZiqLock_Load(object sender, RibbonUIEventArgs e)
+        {
+            mailItem = (Context as Inspector)?.CurrentItem as MailItem;
+
+            if (mailItem != null)
+            {
+                mailItem.AttachmentRemove += ZiqLockRibbon_AttachmentRemove;
+                mailItem.BeforeAttachmentAdd += ZiqLockRibbon_BeforeAttachmentAdd;
+            }
+
+            ZiqLock_ButtonControl();
+        }
+
+
+        //------------------------------------------------------------
         // チェックボタンの操作
         //------------------------------------------------------------
         // パスワードZipボタン

@@ -103,6 +103,10 @@ namespace ZiqLock
             global::ZiqLock.Properties.Settings.Default.DateTime_Utc = System.TimeZoneInfo.ConvertTimeToUtc(dtjst);
 
             global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Idx = Comp_EncryptionAlgorithm_Idx;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_0 = Compare_EncryptionAlgorithm_Guide_0;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_1 = Compare_EncryptionAlgorithm_Guide_1;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_0 = Compare_EncryptionAlgorithm_Name_0;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_1 = Compare_EncryptionAlgorithm_Name_1;
             global::ZiqLock.Properties.Settings.Default.Comp_FileName_Ext = Compare_FileName_Ext;
 
             global::ZiqLock.Properties.Settings.Default.Default_Pw_Length = Default_Pw_Length;
