@@ -112,7 +112,6 @@ namespace ZiqLock
         //------------------------------------------------------------
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
-            flgSubmit = false;
             this.Close();
         }
     }
