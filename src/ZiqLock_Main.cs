@@ -18,7 +18,7 @@ namespace ZiqLock
         // Zipファイル名の決定
         //------------------------------------------------------------
         // 添付ファイルが1つで名前が(～～～.拡張子)の場合、         (～～～ を返します)
-        // その名前に.が含まれないか先頭が.の場合は                 (添付ファイル名 を返します)
+        // その名前に.が含まれないか最後の.が先頭の場合は           (添付ファイル名 を返します)
         // 添付ファイルが複数の場合は                               (20200101090000000　を返します)
         //------------------------------------------------------------
         private string CompFile_Name_Specify(string filename="")
@@ -27,7 +27,7 @@ namespace ZiqLock
             {
                         
                 Attachment bufFile = mailItem.Attachments[1];
-                int Indx = bufFile.FileName.IndexOf(".");
+                int Indx = bufFile.FileName.LastIndexOf(".");
 
                 if (Indx <= 0) { return bufFile.FileName; } else { return bufFile.FileName.Substring(0, Indx); }
             }
@@ -60,6 +60,10 @@ namespace ZiqLock
                 Attachment bufFile = mailItem.Attachments[i + 1];
 
                 bufFileName = ZiqLockFileSystem.AttachSaveFolderPaht + "\\" + bufFile.FileName;
+                for (int n = 2; System.IO.File.Exists(bufFileName); n++)  // 同名の添付ファイルは(n)を付けて残す
+                {
+                    bufFileName = ZiqLockFileSystem.AttachSaveFolderPaht + "\\" + System.IO.Path.GetFileNameWithoutExtension(bufFile.FileName) + "(" + n + ")" + System.IO.Path.GetExtension(bufFile.FileName);
+                }
 
                 bufFile.SaveAsFile(bufFileName);
                 bufFile.Delete();

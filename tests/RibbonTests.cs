@@ -81,7 +81,7 @@ namespace ZiqLock
         [InlineData(1, EncryptionAlgorithm.WinZipAes256)]
         public void OK_zips_the_attachments_and_writes_the_password_mail(int algorithm, EncryptionAlgorithm encryption)
         {
-            MailItem mail = Host.Mail("見積書.txt", "b.txt");
+            MailItem mail = Host.Mail("見積書.txt", "b.txt", "b.txt");
             popup popup = null;
 
             string output = Host.Click(mail, () =>
@@ -104,7 +104,7 @@ namespace ZiqLock
 
             using (ZipFile zip = Read(mail))
             {
-                Assert.Equal(new[] { "b.txt", "見積書.txt" }, zip.EntryFileNames.OrderBy(name => name, StringComparer.Ordinal));
+                Assert.Equal(new[] { "b(2).txt", "b.txt", "見積書.txt" }, zip.EntryFileNames.OrderBy(name => name, StringComparer.Ordinal));
                 ZipEntry entry = zip["見積書.txt"];
                 Assert.Equal(encryption, entry.Encryption);
                 var content = new MemoryStream();
