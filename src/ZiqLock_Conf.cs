@@ -9,7 +9,7 @@ namespace ZiqLock
         // 設定値
         public System.DateTime DateTime_Jst { get; set; }
         public System.DateTime DateTime_Utc { get; set; }
-        public string Compare_FileName_Ext { get; set; }
+        public string Comp_FileName_Ext { get; set; }
         public int Default_Pw_Length { get; set; }
         public bool Default_Pw_Flg { get; set; }
         public string Pw_Mail_Subject_ins_String { get; set; }
@@ -23,11 +23,11 @@ namespace ZiqLock
         public System.DateTime ReferenceDate { get; set; }
 
         public int Comp_EncryptionAlgorithm_Idx { get; set; }
-        public string Compare_EncryptionAlgorithm_Guide_0 { get; set; }
-        public string Compare_EncryptionAlgorithm_Guide_1 { get; set; }
+        public string Comp_EncryptionAlgorithm_Guide_0 { get; set; }
+        public string Comp_EncryptionAlgorithm_Guide_1 { get; set; }
 
-        public string Compare_EncryptionAlgorithm_Name_0 { get; set; }
-        public string Compare_EncryptionAlgorithm_Name_1 { get; set; }
+        public string Comp_EncryptionAlgorithm_Name_0 { get; set; }
+        public string Comp_EncryptionAlgorithm_Name_1 { get; set; }
 
 
 
@@ -69,13 +69,13 @@ namespace ZiqLock
             DateTime_Utc = global::ZiqLock.Properties.Settings.Default.DateTime_Utc;
 
             Comp_EncryptionAlgorithm_Idx = global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Idx;
-            Compare_EncryptionAlgorithm_Guide_0 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_0);
-            Compare_EncryptionAlgorithm_Guide_1 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_1);
-            Compare_EncryptionAlgorithm_Name_0 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_0);
-            Compare_EncryptionAlgorithm_Name_1 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_1);
+            Comp_EncryptionAlgorithm_Guide_0 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_0);
+            Comp_EncryptionAlgorithm_Guide_1 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_1);
+            Comp_EncryptionAlgorithm_Name_0 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_0);
+            Comp_EncryptionAlgorithm_Name_1 = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_1);
 
 
-            Compare_FileName_Ext = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_FileName_Ext);
+            Comp_FileName_Ext = Properties_Road_String(global::ZiqLock.Properties.Settings.Default.Comp_FileName_Ext);
 
             Default_Pw_Length = global::ZiqLock.Properties.Settings.Default.Default_Pw_Length;
             Default_Pw_Flg = global::ZiqLock.Properties.Settings.Default.Defauilt_Pw_Flg;
@@ -103,11 +103,11 @@ namespace ZiqLock
             global::ZiqLock.Properties.Settings.Default.DateTime_Utc = System.TimeZoneInfo.ConvertTimeToUtc(dtjst);
 
             global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Idx = Comp_EncryptionAlgorithm_Idx;
-            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_0 = Compare_EncryptionAlgorithm_Guide_0;
-            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_1 = Compare_EncryptionAlgorithm_Guide_1;
-            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_0 = Compare_EncryptionAlgorithm_Name_0;
-            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_1 = Compare_EncryptionAlgorithm_Name_1;
-            global::ZiqLock.Properties.Settings.Default.Comp_FileName_Ext = Compare_FileName_Ext;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_0 = Comp_EncryptionAlgorithm_Guide_0;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Guide_1 = Comp_EncryptionAlgorithm_Guide_1;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_0 = Comp_EncryptionAlgorithm_Name_0;
+            global::ZiqLock.Properties.Settings.Default.Comp_EncryptionAlgorithm_Name_1 = Comp_EncryptionAlgorithm_Name_1;
+            global::ZiqLock.Properties.Settings.Default.Comp_FileName_Ext = Comp_FileName_Ext;
 
             global::ZiqLock.Properties.Settings.Default.Default_Pw_Length = Default_Pw_Length;
             global::ZiqLock.Properties.Settings.Default.Defauilt_Pw_Flg = Default_Pw_Flg;

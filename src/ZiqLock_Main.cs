@@ -133,11 +133,11 @@ namespace ZiqLock
 
             if (intEncryptionAlgorithm_Idx == 0)
             {
-                bufPar = ZiqLock_Conf.Compare_EncryptionAlgorithm_Name_0;
+                bufPar = ZiqLock_Conf.Comp_EncryptionAlgorithm_Name_0;
             }
             else
             {
-                bufPar = ZiqLock_Conf.Compare_EncryptionAlgorithm_Name_1;
+                bufPar = ZiqLock_Conf.Comp_EncryptionAlgorithm_Name_1;
             }
 
             buf += ZiqLock_Conf.Pw_Mail_Body3_String.Replace("(@@Algorithm@@)", bufPar) + System.Environment.NewLine;

@@ -36,12 +36,12 @@ namespace ZiqLock
             }
 
             txt_FileName.Text = strFileName;
-            txt_Extension.Text = ZiqLock_Conf.Compare_FileName_Ext;
+            txt_Extension.Text = ZiqLock_Conf.Comp_FileName_Ext;
             chk_Pw_OnOff.Checked = ZiqLock_Conf.Default_Pw_Flg;
             txt_Pw.Text = Pw_Generator.Password_Generate(ZiqLock_Conf.Default_Pw_Length);
 
-            rdo_Algorithm_0.Text = ZiqLock_Conf.Compare_EncryptionAlgorithm_Name_0;
-            rdo_Algorithm_1.Text = ZiqLock_Conf.Compare_EncryptionAlgorithm_Name_1;
+            rdo_Algorithm_0.Text = ZiqLock_Conf.Comp_EncryptionAlgorithm_Name_0;
+            rdo_Algorithm_1.Text = ZiqLock_Conf.Comp_EncryptionAlgorithm_Name_1;
             if (ZiqLock_Conf.Comp_EncryptionAlgorithm_Idx == 1) { rdo_Algorithm_1.Checked = true; } else { rdo_Algorithm_0.Checked = true; }
 
             txt_MailSubject.Text = ZiqLock_Conf.Pw_Mail_Subject_ins_String;
@@ -57,11 +57,11 @@ namespace ZiqLock
         {
             if (rdo_Algorithm_1.Checked)
             {
-                lbl_Algorithm_Guide.Text = ZiqLock_Conf.Compare_EncryptionAlgorithm_Guide_1;
+                lbl_Algorithm_Guide.Text = ZiqLock_Conf.Comp_EncryptionAlgorithm_Guide_1;
             }
             else
             {
-                lbl_Algorithm_Guide.Text = ZiqLock_Conf.Compare_EncryptionAlgorithm_Guide_0;
+                lbl_Algorithm_Guide.Text = ZiqLock_Conf.Comp_EncryptionAlgorithm_Guide_0;
             }
         }
 
@@ -93,7 +93,7 @@ namespace ZiqLock
             strMailbodyFree = txt_MailbodyFree.Text;
             flgSubmit = true;
 
-            ZiqLock_Conf.Compare_FileName_Ext = strExtension;
+            ZiqLock_Conf.Comp_FileName_Ext = strExtension;
             ZiqLock_Conf.Default_Pw_Flg = flgPw_OnOff;
             ZiqLock_Conf.Comp_EncryptionAlgorithm_Idx = intEncryptionAlgorithm_Idx;
             ZiqLock_Conf.Pw_Mail_Subject_ins_String = strMailSubject;

@@ -37,15 +37,15 @@ namespace ZiqLock
             });
 
             Assert.Equal("資料", fileName);
-            Assert.Equal(conf.Compare_FileName_Ext, extension);
+            Assert.Equal(conf.Comp_FileName_Ext, extension);
             Assert.Equal(conf.Default_Pw_Flg, pwOn);
             Assert.Equal(conf.Default_Pw_Length, password.Length);
             Assert.True(Pw_Generator.Password_Check(password));
             Assert.Equal(conf.Comp_EncryptionAlgorithm_Idx == 0, firstChecked);
             Assert.Equal(conf.Pw_Mail_Subject_ins_String, subject);
             Assert.Equal(conf.Pw_Mail_Body1_String, body);
-            Assert.Equal(firstChecked ? conf.Compare_EncryptionAlgorithm_Guide_0 : conf.Compare_EncryptionAlgorithm_Guide_1, guide);
-            Assert.Equal(firstChecked ? conf.Compare_EncryptionAlgorithm_Guide_1 : conf.Compare_EncryptionAlgorithm_Guide_0, otherGuide);
+            Assert.Equal(firstChecked ? conf.Comp_EncryptionAlgorithm_Guide_0 : conf.Comp_EncryptionAlgorithm_Guide_1, guide);
+            Assert.Equal(firstChecked ? conf.Comp_EncryptionAlgorithm_Guide_1 : conf.Comp_EncryptionAlgorithm_Guide_0, otherGuide);
             Assert.False(popup.flgSubmit);
         }
 
@@ -92,11 +92,11 @@ namespace ZiqLock
             var conf = new ZiqLock_Conf();
 
             Assert.True(popup.flgSubmit);
-            Assert.Equal("zip", conf.Compare_FileName_Ext);
+            Assert.Equal("zip", conf.Comp_FileName_Ext);
             Assert.Equal(algorithm, conf.Comp_EncryptionAlgorithm_Idx);
-            Assert.Equal("PkzipWeak", conf.Compare_EncryptionAlgorithm_Name_0);
-            Assert.Equal("AES256", conf.Compare_EncryptionAlgorithm_Name_1);
-            Assert.NotEqual("", conf.Compare_EncryptionAlgorithm_Guide_1);
+            Assert.Equal("PkzipWeak", conf.Comp_EncryptionAlgorithm_Name_0);
+            Assert.Equal("AES256", conf.Comp_EncryptionAlgorithm_Name_1);
+            Assert.NotEqual("", conf.Comp_EncryptionAlgorithm_Guide_1);
         }
 
         [Fact]
