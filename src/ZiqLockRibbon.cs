@@ -77,9 +77,9 @@ namespace ZiqLock
             }
 
 
-            ZiqLock_Main ReturnClass = new ZiqLock_Main();
-            ReturnClass.mailItem = mailItem;
-            ReturnClass.ZiqLock_MainProc();
+            ZiqLock_Main ZiqLock_Main = new ZiqLock_Main();
+            ZiqLock_Main.mailItem = mailItem;
+            ZiqLock_Main.ZiqLock_MainProc();
   
 
         }
