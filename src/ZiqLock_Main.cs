@@ -72,7 +72,7 @@ namespace ZiqLock
 
             using (ZipFile zip = new ZipFile(System.Text.Encoding.GetEncoding("Shift-JIS")))
             {
-                zip.CompressionLevel = (Ionic.Zlib.CompressionLevel)Ionic.Zlib.CompressionLevel.Level9;
+                zip.CompressionLevel = CompressionLevel.Level9;
                 zip.Comment = "WinZip - ZiqLock(www.lanmeto.com)";
 
                 if (Pw_Flg)
